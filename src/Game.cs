@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Game {
+
+	public static void screenShoote()
+	{
+		Application.CaptureScreenshot("screenshot.png");
+	}
+}

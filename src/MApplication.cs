@@ -1,0 +1,6 @@
+public class MApplication {
+
+	public static MApplication instance = new MApplication();
+
+	public Profile profile = new Profile();
+}

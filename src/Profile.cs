@@ -1,0 +1,6 @@
+public class Profile {
+
+	public int gold;
+	public int haveCarMask;
+	public int kalashDmg = 1;
+}
