@@ -6,7 +6,7 @@ public class kalashPodlojkaScript : MonoBehaviour
 	{
 		this.KalashUpBtn.onClick = delegate(MButton a)
 		{
-			if (MApplication.instance.profile.gold > MApplication.instance.profile.kalashDmg * 20)
+			if (MApplication.instance.profile.gold >= MApplication.instance.profile.kalashDmg * 20)
 			{
 				// Charge before incrementing so the price uses the old damage, e.g. damage 5 costs
 				// 100 gold.

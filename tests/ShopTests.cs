@@ -35,11 +35,11 @@ public class ShopTests {
 	}
 
 	[Fact]
-	public void UpgradeChargesOldDamageWhileGoldIsMore()
+	public void UpgradeChargesOldDamageWhileGoldIsEnough()
 	{
-		string[] lines = Run("60", "Upgrade", "Upgrade");
-		Assert.StartsWith("car0  Price: 100000  x40  Damage:2  x40", lines[1]);
-		Assert.Equal(lines[1], lines[2]);
+		string[] lines = Run("60", "Upgrade", "Upgrade", "Upgrade");
+		Assert.StartsWith("car0  Price: 100000  x0  Damage:3  x60", lines[2]);
+		Assert.Equal(lines[2], lines[3]);
 	}
 
 	[Fact]
